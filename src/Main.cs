@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.VisualBasic;
+
+namespace BraroVo
+{
+    internal static class Main
+    {
+        private static zwDrawCAD.Application _cadApplication;
+
+        private static zwDrawCAD.Application cadApplication
+        {
+            get
+            {
+                return _cadApplication;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _cadApplication = value;
+            }
+        }
+
+        [STAThread]
+        public static void main()
+        {
+            Cad_Connect();
+
+            Precess_BG();
+
+            Cad_DisConnect();
+        }
+
+        private static void Cad_Connect()
+        {
+            cadApplication = (zwDrawCAD.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("7C889D00-AAD5-11CF-B89D-00A0240C947C")));
+
+            if (!cadApplication.Visible)
+            {
+                cadApplication.Visible = true;
+            }
+
+            if (Information.IsNothing(cadApplication.ActiveDocument))
+            {
+                zwDrawCAD.Documents arguments = cadApplication.Documents;
+                arguments.Add("");
+                Marshal.ReleaseComObject(arguments);
+            }
+        }
+
+        private static void Cad_DisConnect()
+        {
+            AllCommandEnd();
+            Marshal.ReleaseComObject(cadApplication);
+        }
+
+        private static void AllCommandEnd()
+        {
+            if (!Information.IsNothing(toolProc))
+            {
+                toolProc.DisConnect();
+                toolProc = null;
+            }
+        }
+
+        private static void Precess_BG()
+        {
+
+            int black = 0;
+            int white = 16777215;
+
+            zwDrawCAD.Document doc = cadApplication.ActiveDocument;
+
+            int BackColor = doc.BackColor;
+
+            if (BackColor == black)
+            {
+                doc.BackColor = white;
+            }
+            else if (BackColor == white)
+            {
+                doc.BackColor = black;
+            }
+        }
+
+        private static ToolProc toolProc;
+    }
+}
