@@ -34,7 +34,7 @@ namespace BraroVo
 
         private static void Cad_Connect()
         {
-            cadApplication = (zwDrawCAD.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("7C889D00-AAD5-11CF-B89D-00A0240C947C")));
+            cadApplication = new zwDrawCAD.Application();
 
             if (!cadApplication.Visible)
             {
@@ -45,14 +45,16 @@ namespace BraroVo
             {
                 zwDrawCAD.Documents arguments = cadApplication.Documents;
                 arguments.Add("");
-                Marshal.ReleaseComObject(arguments);
+                if (Marshal.IsComObject(arguments))
+                    Marshal.ReleaseComObject(arguments);
             }
         }
 
         private static void Cad_DisConnect()
         {
             AllCommandEnd();
-            Marshal.ReleaseComObject(cadApplication);
+            if (Marshal.IsComObject(cadApplication))
+                Marshal.ReleaseComObject(cadApplication);
         }
 
         private static void AllCommandEnd()

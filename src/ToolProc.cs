@@ -56,7 +56,7 @@ namespace BraroVo
         public virtual bool Connect()
         {
             bool functionReturnValue;
-            cadTool = (zwDrawCAD.Tool)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("62600020-B381-11D3-8009-004026321E4F")));
+            cadTool = new zwDrawCAD.Tool();
 
             functionReturnValue = cadTool.Connect();
             return functionReturnValue;

@@ -14,6 +14,20 @@ namespace BraroVo.My
 }
 namespace BraroVo.My
 {
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "10.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+    {
+        [global::System.Diagnostics.DebuggerHiddenAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public MyApplication() :
+            base()
+        {
+        }
+    }
+}
+namespace BraroVo.My
+{
     [global::Microsoft.VisualBasic.CompilerServices.StandardModule()]
     [global::Microsoft.VisualBasic.HideModuleName()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "10.0.0.0")]
