@@ -57,6 +57,17 @@ namespace BraroVo
         {
             bool functionReturnValue;
             cadTool = new zwDrawCAD.Tool();
+            cadTool.BackOperation += _CADTool_BackOperation;
+            ((zwDrawCAD.IToolEvents)cadTool).Connect += _CADTool_Connect;
+            ((zwDrawCAD.IToolEvents)cadTool).DisConnect += _CADTool_DisConnect;
+            cadTool.IsSnapOperation += _CADTool_IsSnapOperation;
+            cadTool.KeyDown += _CADTool_KeyDown;
+            cadTool.KeyInput += _CADTool_KeyInput;
+            cadTool.LButtonDblck += _CADTool_LButtonDblck;
+            cadTool.LButtonDown += _CADTool_LButtonDown;
+            cadTool.MouseMove += _CADTool_MouseMove;
+            cadTool.RubberDisp += _CADTool_RubberDisp;
+            cadTool.StatusChange += _CADTool_StatusChange;
 
             functionReturnValue = cadTool.Connect();
             return functionReturnValue;
