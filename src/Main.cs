@@ -27,7 +27,7 @@ namespace BraroVo
         {
             Cad_Connect();
 
-            Precess_BG();
+            Process_BG();
 
             Cad_DisConnect();
         }
@@ -66,7 +66,7 @@ namespace BraroVo
             }
         }
 
-        private static void Precess_BG()
+        private static void Process_BG()
         {
 
             int black = 0;
