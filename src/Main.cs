@@ -43,10 +43,10 @@ namespace BraroVo
 
             if (Information.IsNothing(cadApplication.ActiveDocument))
             {
-                zwDrawCAD.Documents arguments = cadApplication.Documents;
-                arguments.Add("");
-                if (Marshal.IsComObject(arguments))
-                    Marshal.ReleaseComObject(arguments);
+                zwDrawCAD.Documents documents = cadApplication.Documents;
+                documents.Add("");
+                if (Marshal.IsComObject(documents))
+                    Marshal.ReleaseComObject(documents);
             }
         }
 
