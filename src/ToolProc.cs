@@ -55,7 +55,6 @@ namespace BraroVo
 
         public virtual bool Connect()
         {
-            bool functionReturnValue;
             cadTool = new zwDrawCAD.Tool();
             cadTool.BackOperation += _CADTool_BackOperation;
             ((zwDrawCAD.IToolEvents)cadTool).Connect += _CADTool_Connect;
@@ -69,8 +68,7 @@ namespace BraroVo
             cadTool.RubberDisp += _CADTool_RubberDisp;
             cadTool.StatusChange += _CADTool_StatusChange;
 
-            functionReturnValue = cadTool.Connect();
-            return functionReturnValue;
+            return cadTool.Connect();
         }
 
         public virtual bool DisConnect()
